@@ -49,7 +49,7 @@ namespace ResistanceCalculator
                 ret.Add(new ResistorColor("Black", Colors.Black, 0, 1, ""));
 
             ret.Add(new ResistorColor("Brown", Colors.Brown, 1, 10, "± 1%"));
-            ret.Add(new ResistorColor("Red", Colors.Red, 2, 100, "± 1%"));
+            ret.Add(new ResistorColor("Red", Colors.Red, 2, 100, "± 2%"));
             ret.Add(new ResistorColor("Orange", Colors.Orange, 3, 1000, "± 3%"));
             ret.Add(new ResistorColor("Yellow", Colors.Yellow, 4, 10000, "± 4%"));
             ret.Add(new ResistorColor("Green", Colors.Green, 5, 100000, "± 0.5%"));
